@@ -20,13 +20,13 @@ namespace Plugin.Extension.LogEventSinks
             // the terminal log.
             var message = logEvent.RenderMessage(_formatProvider);
 
-            // An Error event without an exception falls through to the message-only overload.
-            if (logEvent.Level == LogEventLevel.Error &&
+            // An Error or Fatal event without an exception falls through to the message-only overload.
+            if (logEvent.Level >= LogEventLevel.Error &&
                 logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
             }
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
             }
@@ -36,8 +36,7 @@ namespace Plugin.Extension.LogEventSinks
             }
             else
             {
-                // Verbose, Debug, Warning and Fatal all end up here, so Fatal events and their
-                // exceptions are logged only as warnings.
+                // Verbose, Debug and Warning all end up here and are logged as warnings.
                 PluginContext.Log.Warn(message);
             }
         }
